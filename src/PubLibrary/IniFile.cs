@@ -52,18 +52,19 @@ namespace SMSSend.PubLibrary
             int section = FindSection(lines, Section);
             int end;
             int index = FindKey(lines, section, Key, out end);
+            string line = Key + "=" + Value;
             if (section < 0)
             {
                 lines.Add("[" + Section + "]");
-                lines.Add(Key + "=" + Value);
+                lines.Add(line);
             }
             else if (index < 0)
             {
-                lines.Insert(end, Key + "=" + Value);
+                lines.Insert(end, line);
             }
             else
             {
-                lines[index] = Key + "=" + Value;
+                lines[index] = line;
             }
             // Written as bytes, so that no byte-order mark is put before the first line.
             File.WriteAllBytes(this.path, Encoding.Default.GetBytes(string.Join(Environment.NewLine, lines.ToArray()) + Environment.NewLine));
