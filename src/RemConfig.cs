@@ -49,7 +49,7 @@ namespace SMSSend
         private TextBox DSADataBit;
         private TextBox DSABaudRate;
         private TextBox DSAStopBit;
-        private TextBox DSAComProt;
+        private TextBox DSAComPort;
         private TextBox Tv102;
         private TextBox Tv1;
         private TextBox Tv2;
@@ -158,7 +158,7 @@ namespace SMSSend
             FormTextTextBox.Text = IniFile.strFormText;
             // The port is kept as a bare number, for example 1 meaning COM1, as the hint label
             // next to the box says.
-            DSAComProt.Text = IniFile.strDSAComPort;
+            DSAComPort.Text = IniFile.strDSAComPort;
             DSABaudRate.Text = IniFile.strDSABaudRate;
             DSADataBit.Text = IniFile.strDSADataBit;
             DSAStopBit.Text = IniFile.strDSAStopBit;
@@ -203,7 +203,7 @@ namespace SMSSend
             // back.
             IniFile file = new IniFile(Application.StartupPath + @"\ComConfig.ini");
             file.IniWriteValue("COM", "FormText", FormTextTextBox.Text);
-            file.IniWriteValue("COM", "ComPort", DSAComProt.Text);
+            file.IniWriteValue("COM", "ComPort", DSAComPort.Text);
             file.IniWriteValue("COM", "BaudRate", DSABaudRate.Text);
             file.IniWriteValue("COM", "DataBit", DSADataBit.Text);
             file.IniWriteValue("COM", "StopBit", DSAStopBit.Text);
@@ -344,7 +344,7 @@ namespace SMSSend
             this.DSADataBit = new TextBox();
             this.DSABaudRate = new TextBox();
             this.DSAStopBit = new TextBox();
-            this.DSAComProt = new TextBox();
+            this.DSAComPort = new TextBox();
             this.label95 = new Label();
             this.label46 = new Label();
             this.label48 = new Label();
@@ -690,7 +690,7 @@ namespace SMSSend
             this.tabPage3.Controls.Add(this.DSADataBit);
             this.tabPage3.Controls.Add(this.DSABaudRate);
             this.tabPage3.Controls.Add(this.DSAStopBit);
-            this.tabPage3.Controls.Add(this.DSAComProt);
+            this.tabPage3.Controls.Add(this.DSAComPort);
             this.tabPage3.Controls.Add(this.label95);
             this.tabPage3.Controls.Add(this.label46);
             this.tabPage3.Controls.Add(this.label48);
@@ -769,10 +769,10 @@ namespace SMSSend
             this.DSAStopBit.Name = "DSAStopBit";
             this.DSAStopBit.Size = new Size(0x3d, 0x15);
             this.DSAStopBit.TabIndex = 14;
-            this.DSAComProt.Location = new Point(0x60, 0x29);
-            this.DSAComProt.Name = "DSAComProt";
-            this.DSAComProt.Size = new Size(0x3d, 0x15);
-            this.DSAComProt.TabIndex = 11;
+            this.DSAComPort.Location = new Point(0x60, 0x29);
+            this.DSAComPort.Name = "DSAComPort";
+            this.DSAComPort.Size = new Size(0x3d, 0x15);
+            this.DSAComPort.TabIndex = 11;
             this.label95.AutoSize = true;
             this.label95.Location = new Point(0x31, 100);
             this.label95.Name = "label95";

@@ -18,7 +18,7 @@ namespace SMSSend.Tests
         private static IEnumerable<string[]> Boxes()
         {
             yield return new[] { "FormTextTextBox", "COM", "FormText" };
-            yield return new[] { "DSAComProt", "COM", "ComPort" };
+            yield return new[] { "DSAComPort", "COM", "ComPort" };
             yield return new[] { "DSABaudRate", "COM", "BaudRate" };
             yield return new[] { "DSADataBit", "COM", "DataBit" };
             yield return new[] { "DSAStopBit", "COM", "StopBit" };
